@@ -18,11 +18,16 @@ namespace WeldeZo.NET.gui
 		/// </summary>
 		bool m_State_React = false;
 		CGUICtrl m_GUICtrl = null;
+		/// <summary>
+		/// The drive both panes and the watcher show, as Program.Main hands it in.
+		/// </summary>
+		string m_Drive_str = null;
 		#endregion
 
 		#region public section
-		public frmMain()
+		public frmMain(string p_Drive_str)
 		{
+			m_Drive_str = p_Drive_str;
 			//
 			// Required for Windows Form Designer support
 			//
@@ -47,7 +52,7 @@ namespace WeldeZo.NET.gui
 		}
 			
 		/// <summary>
-		/// Fills both panes from the C: root: the root gets a drive icon, each CDirectory becomes a
+		/// Fills both panes from the root of m_Drive_str: the root gets a drive icon, each CDirectory becomes a
 		/// tree child plus a list row, and each CFile becomes a list row only. If a result is null,
 		/// that pane stays empty and no exception is raised.
 		/// </summary>
@@ -59,8 +64,8 @@ namespace WeldeZo.NET.gui
 			int iIndex = 0;
 			// Both panes load the same path with identical arguments, so they always start out
 			// showing the same content.
-			slDrives = m_GUICtrl.call_load_Drive_Content("c:\\",null,null);
-			slContent_C = m_GUICtrl.call_load_Drive_Content("c:\\",null,null);
+			slDrives = m_GUICtrl.call_load_Drive_Content(m_Drive_str,null,null);
+			slContent_C = m_GUICtrl.call_load_Drive_Content(m_Drive_str,null,null);
 			if( slDrives != null ) 
 			{
 				// Nodes.Add returns the new node's index; the children below are attached through
@@ -1148,7 +1153,7 @@ namespace WeldeZo.NET.gui
 			// m_C_fileSystemWatcher
 			// 
 			this.m_C_fileSystemWatcher.EnableRaisingEvents = true;
-			this.m_C_fileSystemWatcher.Path = "c:\\";
+			this.m_C_fileSystemWatcher.Path = m_Drive_str;
 			this.m_C_fileSystemWatcher.SynchronizingObject = this;
 			// 
 			// m_Botton_Split_panel
