@@ -280,7 +280,7 @@ namespace WeldeZo.NET.gui
 			this.m_View_BigSymbols_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.m_View_PicPreview_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.m_View_toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-			this.m_View_Fefresh_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.m_View_Refresh_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.m_View_Exchange_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.m_View_SameDirectories_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.m_Extras_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -325,7 +325,7 @@ namespace WeldeZo.NET.gui
 			this.m_Left_Notify_textBox = new System.Windows.Forms.TextBox();
 			this.m_Right_Notify_textBox = new System.Windows.Forms.TextBox();
 			this.m_C_fileSystemWatcher = new System.IO.FileSystemWatcher();
-			this.m_Botton_Split_panel = new System.Windows.Forms.Panel();
+			this.m_Bottom_Split_panel = new System.Windows.Forms.Panel();
 			this.m_Top_Split_panel = new System.Windows.Forms.Panel();
 			this.m_Main_menuStrip.SuspendLayout();
 			this.m_toolStripContainer.TopToolStripPanel.SuspendLayout();
@@ -677,7 +677,7 @@ namespace WeldeZo.NET.gui
             this.m_View_BigSymbols_ToolStripMenuItem,
             this.m_View_PicPreview_ToolStripMenuItem,
             this.m_View_toolStripSeparator1,
-            this.m_View_Fefresh_ToolStripMenuItem,
+            this.m_View_Refresh_ToolStripMenuItem,
             this.m_View_Exchange_ToolStripMenuItem,
             this.m_View_SameDirectories_ToolStripMenuItem});
 			this.m_View_ToolStripMenuItem.Name = "m_View_ToolStripMenuItem";
@@ -724,12 +724,12 @@ namespace WeldeZo.NET.gui
 			this.m_View_toolStripSeparator1.Name = "m_View_toolStripSeparator1";
 			this.m_View_toolStripSeparator1.Size = new System.Drawing.Size(162, 6);
 			// 
-			// m_View_Fefresh_ToolStripMenuItem
+			// m_View_Refresh_ToolStripMenuItem
 			// 
-			this.m_View_Fefresh_ToolStripMenuItem.Enabled = false;
-			this.m_View_Fefresh_ToolStripMenuItem.Name = "m_View_Fefresh_ToolStripMenuItem";
-			this.m_View_Fefresh_ToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
-			this.m_View_Fefresh_ToolStripMenuItem.Text = "Refresh";
+			this.m_View_Refresh_ToolStripMenuItem.Enabled = false;
+			this.m_View_Refresh_ToolStripMenuItem.Name = "m_View_Refresh_ToolStripMenuItem";
+			this.m_View_Refresh_ToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
+			this.m_View_Refresh_ToolStripMenuItem.Text = "Refresh";
 			// 
 			// m_View_Exchange_ToolStripMenuItem
 			// 
@@ -1156,14 +1156,14 @@ namespace WeldeZo.NET.gui
 			this.m_C_fileSystemWatcher.Path = m_Drive_str;
 			this.m_C_fileSystemWatcher.SynchronizingObject = this;
 			// 
-			// m_Botton_Split_panel
+			// m_Bottom_Split_panel
 			// 
-			this.m_Botton_Split_panel.BackColor = System.Drawing.Color.RoyalBlue;
-			this.m_Botton_Split_panel.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.m_Botton_Split_panel.Location = new System.Drawing.Point(0, 680);
-			this.m_Botton_Split_panel.Name = "m_Botton_Split_panel";
-			this.m_Botton_Split_panel.Size = new System.Drawing.Size(1016, 2);
-			this.m_Botton_Split_panel.TabIndex = 6;
+			this.m_Bottom_Split_panel.BackColor = System.Drawing.Color.RoyalBlue;
+			this.m_Bottom_Split_panel.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.m_Bottom_Split_panel.Location = new System.Drawing.Point(0, 680);
+			this.m_Bottom_Split_panel.Name = "m_Bottom_Split_panel";
+			this.m_Bottom_Split_panel.Size = new System.Drawing.Size(1016, 2);
+			this.m_Bottom_Split_panel.TabIndex = 6;
 			// 
 			// m_Top_Split_panel
 			// 
@@ -1181,7 +1181,7 @@ namespace WeldeZo.NET.gui
 			this.BackColor = System.Drawing.Color.LightSteelBlue;
 			this.ClientSize = new System.Drawing.Size(1016, 734);
 			this.Controls.Add(this.m_Top_Split_panel);
-			this.Controls.Add(this.m_Botton_Split_panel);
+			this.Controls.Add(this.m_Bottom_Split_panel);
 			this.Controls.Add(this.m_Notify_splitContainer);
 			this.Controls.Add(this.m_Main_splitContainer);
 			this.Controls.Add(this.m_Drives_toolStripContainer);
@@ -1276,7 +1276,7 @@ namespace WeldeZo.NET.gui
 		private System.Windows.Forms.ListView m_Right_listView;
 		private System.Windows.Forms.TextBox m_Left_Notify_textBox;
 		private System.Windows.Forms.TextBox m_Right_Notify_textBox;
-		private System.Windows.Forms.Panel m_Botton_Split_panel;
+		private System.Windows.Forms.Panel m_Bottom_Split_panel;
 		private System.Windows.Forms.ToolStripMenuItem m_Folder_ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem m_Folder_ChooseLeftDisk_ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem m_Folder_chooseRightDisk_ToolStripMenuItem;
@@ -1292,7 +1292,7 @@ namespace WeldeZo.NET.gui
 		private System.Windows.Forms.ToolStripMenuItem m_View_BigSymbols_ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem m_View_PicPreview_ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator m_View_toolStripSeparator1;
-		private System.Windows.Forms.ToolStripMenuItem m_View_Fefresh_ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem m_View_Refresh_ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem m_View_Exchange_ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem m_View_SameDirectories_ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator m_Folder_toolStripSeparator1;
