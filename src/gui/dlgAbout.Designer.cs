@@ -25,7 +25,7 @@ namespace WeldeZo.NET.gui {
         private void InitializeComponent() {
             this.m_Submit_button = new System.Windows.Forms.Button();
             this.m_Name_label = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.m_Version_label = new System.Windows.Forms.Label();
             this.m_Message_listBox = new System.Windows.Forms.ListBox();
             this.SuspendLayout();
             // 
@@ -49,15 +49,15 @@ namespace WeldeZo.NET.gui {
             this.m_Name_label.TabIndex = 1;
             this.m_Name_label.Text = "WeldeZo.NET";
             // 
-            // label1
+            // m_Version_label
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(98, 53);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(93, 16);
-            this.label1.TabIndex = 2;
-            this.label1.Text = "Version : 0.01";
+            this.m_Version_label.AutoSize = true;
+            this.m_Version_label.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.m_Version_label.Location = new System.Drawing.Point(98, 53);
+            this.m_Version_label.Name = "m_Version_label";
+            this.m_Version_label.Size = new System.Drawing.Size(93, 16);
+            this.m_Version_label.TabIndex = 2;
+            this.m_Version_label.Text = "Version : 0.01";
             // 
             // m_Message_listBox
             // 
@@ -89,7 +89,7 @@ namespace WeldeZo.NET.gui {
             this.ClientSize = new System.Drawing.Size(292, 266);
             this.ControlBox = false;
             this.Controls.Add(this.m_Message_listBox);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.m_Version_label);
             this.Controls.Add(this.m_Name_label);
             this.Controls.Add(this.m_Submit_button);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -105,7 +105,7 @@ namespace WeldeZo.NET.gui {
 
         private System.Windows.Forms.Button m_Submit_button;
         private System.Windows.Forms.Label m_Name_label;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label m_Version_label;
         private System.Windows.Forms.ListBox m_Message_listBox;
     }
 }
