@@ -18,8 +18,7 @@ namespace WeldeZo.NET.concept
             {
                 this.m_Filesystem = new CFilesystem();
             }
-            CDrive reval_Drive = this.m_Filesystem.load_Drive(p_Path_str);
-            return reval_Drive;
+            return this.m_Filesystem.load_Drive(p_Path_str);
         }
     }
 }

@@ -28,9 +28,7 @@ namespace WeldeZo.NET.dh {
             this.m_DirectoryInfo = new DirectoryInfo(p_Path_str);
 
             // *** subfolders
-            DirectoryInfo[] SubDirectory = this.m_DirectoryInfo.GetDirectories();
-
-            foreach (DirectoryInfo Next_DirectoryInfo in SubDirectory) {
+            foreach (DirectoryInfo Next_DirectoryInfo in this.m_DirectoryInfo.GetDirectories()) {
 
                 CDirectory SubFolder = new CDirectory(Next_DirectoryInfo.Name,
                                                       Next_DirectoryInfo.FullName,
@@ -59,8 +57,7 @@ namespace WeldeZo.NET.dh {
             }
 
             // *** files
-            FileInfo[] File = this.m_DirectoryInfo.GetFiles();
-            foreach (FileInfo Next_FileInfo in File) {
+            foreach (FileInfo Next_FileInfo in this.m_DirectoryInfo.GetFiles()) {
 
                 CFile File_file = new CFile(Next_FileInfo.Name,
                                             Next_FileInfo.Extension,
@@ -95,12 +92,11 @@ namespace WeldeZo.NET.dh {
 
             // VolumeLabel, TotalFreeSpace and TotalSize throw if the drive is not ready, so
             // reading them after the listing means a failure here discards that listing.
-            CDrive Drive = new CDrive(this.m_first_DriveInfo.Name, 
-                                      this.m_first_DriveInfo.VolumeLabel,
-                                      this.m_first_DriveInfo.TotalFreeSpace,
-                                      this.m_first_DriveInfo.TotalSize,
-                                      Dir);
-            return Drive;
+            return new CDrive(this.m_first_DriveInfo.Name, 
+                              this.m_first_DriveInfo.VolumeLabel,
+                              this.m_first_DriveInfo.TotalFreeSpace,
+                              this.m_first_DriveInfo.TotalSize,
+                              Dir);
         }
 
 
